@@ -49,6 +49,41 @@ namespace ZaltaLia {
 		#endregion
 	}
 	
+	[Guid("7B1FA75D-07DA-40AE-B578-5ADEADCF8579")]
+	[ComImport]
+	public interface ID3Headset
+	{
+		[DispId(1)]
+		void D3HOpen();
+		[DispId(2)]
+		void D3HClose();
+		[DispId(3)]
+		void SetLedColor([In] uint Red, [In] uint Green, [In] uint Blue);
+		[DispId(4)]
+		void SetLedBlinkingDelay([In] uint Delay, [In] uint DutyCyclePercent);
+		[DispId(5)]
+		void SetEqualizer([In] uint BandIndex, [In] uint Frequency, [In] int Power);
+		[DispId(6)]
+		void ResetEqualizer();
+		[DispId(7)]
+		void SendEqualizerToDevice();
+		[DispId(8)]
+		void SetLedMode([In] bool IsShowAudio);
+		[DispId(9)]
+		void SetLedFadeMode([In] FadeModes FadeMode);
+	}
+	
+	[Guid("7B1FA75D-07DA-40AE-B578-5ADEADCF8579")]
+	[CoClass(typeof(D3HeadsetClass))]
+	[ComImport]
+	public interface D3Headset : ID3Headset, _ID3HeadsetEvents_Event
+	{
+	}
+	
+	public interface _ID3HeadsetEvents_Event
+	{
+	}
+	
 	public enum DeviceModels
 	{
 		ModelNull,
